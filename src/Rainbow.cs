@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Windows.Forms;
@@ -26,7 +25,7 @@ namespace Seer登录器
             // The file is read again here rather than reusing the text box value. An empty file
             // disables the player instead of setting an empty URL.
             if (Operators.CompareString(File.ReadAllText(Application.StartupPath + "/Core/" + corename), "", false) == 0)
-				((AxHost)Seer登录器.My.MyProject.Forms.Rainbow登录器.AxWindowsMediaPlayer1).Enabled = false;
+				Seer登录器.My.MyProject.Forms.Rainbow登录器.AxWindowsMediaPlayer1.Enabled = false;
 			else
 			{
                 Seer登录器.My.MyProject.Forms.Rainbow登录器.AxWindowsMediaPlayer1.URL = File.ReadAllText(Application.StartupPath + "/Core/" + corename);
