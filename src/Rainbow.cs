@@ -11,16 +11,16 @@ namespace Seer登录器
 		{
 			// The file is created first so the write below always targets an existing file. The
 			// Core folder must already exist, or both calls throw.
-			PD("背景音乐地址.ini");
+			ensureFile("背景音乐地址.ini");
             File.WriteAllText(Application.StartupPath + "/Core/背景音乐地址.ini", Seer登录器.My.MyProject.Forms.Rainbow登录器.ToolStripTextBox1.Text);
             return default;
 		}
 
         public static object music(string corename)
 		{
-			// PD is hard-coded to the same file name, so it only creates the file when corename
+			// ensureFile is hard-coded to the same file name, so it only creates the file when corename
 			// matches it.
-			PD("背景音乐地址.ini");
+			ensureFile("背景音乐地址.ini");
             Seer登录器.My.MyProject.Forms.Rainbow登录器.ToolStripTextBox1.Text = File.ReadAllText(Application.StartupPath + "/Core/" + corename);
             // The file is read again here rather than reusing the text box value. An empty file
             // disables the player instead of setting an empty URL.
@@ -33,16 +33,16 @@ namespace Seer登录器
 
             return default;
 		}
-        public static object PD(string dz)
+        public static object ensureFile(string fileName)
         {
-            if (Seer登录器.My.MyProject.Computer.FileSystem.FileExists(Application.StartupPath + "/Core/" + dz))
+            if (Seer登录器.My.MyProject.Computer.FileSystem.FileExists(Application.StartupPath + "/Core/" + fileName))
             {
             }
             else
             {
                 // Dispose releases the handle File.Create opens, so the following read or write
                 // can open the file.
-                File.Create(Application.StartupPath + "/Core/" + dz).Dispose();
+                File.Create(Application.StartupPath + "/Core/" + fileName).Dispose();
             }
 
             return default;
